@@ -1,18 +1,20 @@
 /*
- * Defines a Document subtype whose getTitle returns an empty string for every instance.
+ * Defines a Document subtype whose getTitle returns the title it was made with.
  */
 namespace Tutorial2Take2
 {
     class Book:Document
     {
+        private string title;
 
         public Book(string v)
         {
+            title = v;
         }
 
         public string getTitle()
         {
-            return "";
+            return title;
         }
     }
 }

@@ -8,15 +8,16 @@ namespace Tutorial2Take2
 {
     class Document
     {
-        public List<string> authors;
+        public List<string> authors = new List<string>();
 
         public List<String> getAuthors()
         {
-            return null;
+            return authors;
         }
 
         public void AddAuthor(string name)
         {
+            authors.Add(name);
         }
 
         public DateTime getdate()

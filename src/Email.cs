@@ -8,8 +8,13 @@ namespace Tutorial2Take2
 {
     class Email:Document
     {
+        private string subject;
+        private List<string> to = new List<string>();
+
         public Email(List<string> authors, string v)
         {
+            this.authors = authors;
+            subject = v;
         }
 
         public Email()
@@ -18,15 +23,15 @@ namespace Tutorial2Take2
 
         public String getsubject()
         {
-            return "dummy";
+            return subject;
         }
 
         /// <summary>
-        /// Each call hands back a new empty list, so items added to it are not kept.
+        /// Hands back the email's one recipients list, so items added to it are kept.
         /// </summary>
         public List<string> getTo()
         {
-            return new List<string>();
+            return to;
         }
     }
 }
