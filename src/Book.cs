@@ -7,9 +7,9 @@ namespace Tutorial2Take2
     {
         private string title;
 
-        public Book(string v)
+        public Book(string title)
         {
-            title = v;
+            this.title = title;
         }
 
         public string getTitle()
