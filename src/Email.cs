@@ -11,10 +11,10 @@ namespace Tutorial2Take2
         private string subject;
         private List<string> to = new List<string>();
 
-        public Email(List<string> authors, string v)
+        public Email(List<string> authors, string subject)
         {
             this.authors = authors;
-            subject = v;
+            this.subject = subject;
         }
 
         public Email()
